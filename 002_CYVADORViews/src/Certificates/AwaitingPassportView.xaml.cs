@@ -1,6 +1,5 @@
 using CYVADOR.Controls;
 using CYVADOR.ViewModels.Certificates;
-using Xamarin.CommunityToolkit.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,5 +1,4 @@
 using CYVADOR.Controls;
-using CYVADOR.Models;
 using CYVADOR.ViewModels.Certificates;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,5 +1,4 @@
 using CYVADOR.ViewModels.Certificates;
-using CYVADOR.Views.Dialogs;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -288,7 +288,7 @@ namespace Java.Interop
 		{
 			switch (value) {
 			case null: return "null";
-			case char c: return "'" + c + "'";
+			case char c: return c == '\0' ? "'\\0'" : "'" + c + "'";
 			case JavaObject { Value: string s }: return "\"" + s + "\"";
 			case JavaObject { Value: byte[] bytes }: return $"byte[{bytes.Length}] {Convert.ToHexString (bytes, 0, Math.Min (bytes.Length, 16))}{(bytes.Length > 16 ? "…" : "")}";
 			case JavaObject { Value: JavaObject?[] items } o: return $"{Short (o.ClassName.TrimEnd (';'))}[{items.Length}]";

@@ -1,0 +1,17 @@
+namespace CYVADOR.Services.Interfaces
+{
+    public interface ISettingsService
+    {
+        string HelpUrl { get; set; }
+
+        string PrivacyPolicyUrl { get; set; }
+
+        string AppPrivacyPolicyUrl { get; set; }
+
+        string CookieNoticeUrl { get; set; }
+
+        string CookieGuideUrl { get; set; }
+
+        bool IsTermsAccepted { get; set; }
+    }
+}
