@@ -20,7 +20,7 @@ namespace Java.Interop
 			SimulatedHandheld.RegisterClass (jniPeerTypeName, managedPeerType);
 		}
 
-		public string JniPeerTypeName { get; }
+		internal string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }

@@ -40,7 +40,7 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
 		{
 			var target = SimulatedHandheld.Deref (value)!;
-			Handle = transfer == JniHandleOwnership.TransferGlobalRef ? value : SimulatedHandheld.NewRef (target);
+			Handle = SimulatedHandheld.NewRef (target);
 			if (transfer == JniHandleOwnership.TransferLocalRef)
 				SimulatedHandheld.DeleteRef (value);
 			lock (peers)
