@@ -73,7 +73,7 @@ namespace FormsHost
                         lines.Add($"[{button.Text ?? button.AutomationId}]");
                         break;
                     case ImageButton imageButton when imageButton.Command != null:
-                        lines.Add($"[{AutomationProperties.GetName(imageButton) ?? imageButton.AutomationId}]");
+                        lines.Add($"[{Name(imageButton)}]");
                         break;
                     case ProgressBar progressBar:
                         lines.Add($"progress {progressBar.Progress:0.00}");
@@ -92,7 +92,7 @@ namespace FormsHost
             {
                 if (element is Button button && (button.Text == name || button.AutomationId == name))
                     ((IButtonController)button).SendClicked();
-                else if (element is ImageButton imageButton && (imageButton.AutomationId == name || AutomationProperties.GetName(imageButton) == name))
+                else if (element is ImageButton imageButton && (imageButton.AutomationId == name || Name(imageButton) == name))
                     ((IButtonController)imageButton).SendClicked();
                 else if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().Any()
                     && (view.AutomationId == name || Shown(view).OfType<Label>().Any(label => (label.FormattedText?.ToString() ?? label.Text) == name)))
@@ -130,6 +130,12 @@ namespace FormsHost
             foreach (Element child in children.ToList())
                 foreach (Element shown in Shown(child))
                     yield return shown;
+        }
+
+        private static string Name(Element element)
+        {
+            string name = AutomationProperties.GetName(element);
+            return string.IsNullOrEmpty(name) ? element.AutomationId : name;
         }
 
         private View CarouselItemView(CarouselView carousel)

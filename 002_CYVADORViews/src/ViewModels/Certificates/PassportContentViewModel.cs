@@ -1,0 +1,6 @@
+namespace CYVADOR.ViewModels.Certificates
+{
+    public class PassportContentViewModel : BaseViewModel
+    {
+    }
+}
