@@ -1,6 +1,7 @@
 using CYVADOR.Configuration;
 using CYVADOR.Services;
 using CYVADOR.Services.Interfaces;
+using CYVADOR.ViewModels.InfoPages;
 using CYVADOR.ViewModels.Onboarding;
 using CYVADOR.Views.Onboarding;
 using Xamarin.Forms;
@@ -22,6 +23,9 @@ namespace CYVADOR
         {
             IoCContainer.RegisterSingleton<ISettingsService>(new SettingsService());
             IoCContainer.RegisterSingleton<INavigationService>(new NavigationService());
+            IoCContainer.RegisterSingleton<IPassportService>(new PassportService(IoCContainer.Resolve<ISettingsService>()));
+            IoCContainer.RegisterSingleton<IDialogService>(new DialogService());
+            IoCContainer.Register(() => new PersonalPageViewModel());
             IoCContainer.Register(() => new OnboardingInfoViewModel());
             IoCContainer.Register(() => new OnboardingInfo2ViewModel());
             IoCContainer.Register(() => new OnboardingInfo3ViewModel());

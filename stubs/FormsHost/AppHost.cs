@@ -70,7 +70,7 @@ namespace FormsHost
                             lines.Add(text);
                         break;
                     case Button button:
-                        lines.Add($"[{button.Text ?? button.AutomationId}]");
+                        lines.Add($"[{button.Text ?? Name(button)}]");
                         break;
                     case ImageButton imageButton when imageButton.Command != null:
                         lines.Add($"[{Name(imageButton)}]");
@@ -90,7 +90,7 @@ namespace FormsHost
         {
             foreach (Element element in Shown(CurrentPage))
             {
-                if (element is Button button && (button.Text == name || button.AutomationId == name))
+                if (element is Button button && (button.Text == name || button.AutomationId == name || Name(button) == name))
                     ((IButtonController)button).SendClicked();
                 else if (element is ImageButton imageButton && (imageButton.AutomationId == name || Name(imageButton) == name))
                     ((IButtonController)imageButton).SendClicked();
@@ -134,8 +134,10 @@ namespace FormsHost
 
         private static string Name(Element element)
         {
+            // A button with neither text, name nor AutomationId goes by its help text, as a screen
+            // reader reads it.
             string name = AutomationProperties.GetName(element);
-            return string.IsNullOrEmpty(name) ? element.AutomationId : name;
+            return !string.IsNullOrEmpty(name) ? name : element.AutomationId ?? AutomationProperties.GetHelpText(element);
         }
 
         private View CarouselItemView(CarouselView carousel)

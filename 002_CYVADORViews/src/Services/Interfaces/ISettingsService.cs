@@ -13,5 +13,10 @@ namespace CYVADOR.Services.Interfaces
         string CookieGuideUrl { get; set; }
 
         bool IsTermsAccepted { get; set; }
+
+        /// <summary>
+        /// The address the passport service fetches the holder's passports from.
+        /// </summary>
+        string PassportServerUrl { get; set; }
     }
 }

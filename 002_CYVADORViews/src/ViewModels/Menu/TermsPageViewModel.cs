@@ -1,5 +1,6 @@
 using System.Windows.Input;
 using CYVADOR.Services.Interfaces;
+using CYVADOR.Views.Certificates;
 using Xamarin.Forms;
 
 namespace CYVADOR.ViewModels.Menu
@@ -29,6 +30,10 @@ namespace CYVADOR.ViewModels.Menu
 
         public ICommand OpenCookieGuideLinkCommand => new Command(() => OpenUrl(Settings.CookieGuideUrl));
 
-        public ICommand ConsentButtonCommand => new Command(() => Settings.IsTermsAccepted = true);
+        public ICommand ConsentButtonCommand => new Command(() =>
+        {
+            Settings.IsTermsAccepted = true;
+            Navigation.SetRootPage(new PassportPage());
+        });
     }
 }
