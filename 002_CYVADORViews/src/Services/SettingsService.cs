@@ -20,5 +20,7 @@ namespace CYVADOR.Services
         public bool IsTermsAccepted { get; set; }
 
         public string PassportServerUrl { get; set; } = "http://127.0.0.1:8000/passport.json";
+
+        public int ScannerSuccessShownDurationMs { get; set; } = 10000;
     }
 }

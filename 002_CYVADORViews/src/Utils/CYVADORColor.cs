@@ -11,7 +11,10 @@ namespace CYVADOR.Utils
         NavigationHeaderBackgroundColor,
         SSIButtonBlue,
         SSIBaseTextColor,
-        SSIWhiteTextColor
+        SSIWhiteTextColor,
+        ValidResultColor,
+        InvalidResultColor,
+        ExpiredResultColor
     }
 
     public static class CYVADORColorExtensions

@@ -18,5 +18,7 @@ namespace CYVADOR.Services.Interfaces
         /// The address the passport service fetches the holder's passports from.
         /// </summary>
         string PassportServerUrl { get; set; }
+
+        int ScannerSuccessShownDurationMs { get; set; }
     }
 }
