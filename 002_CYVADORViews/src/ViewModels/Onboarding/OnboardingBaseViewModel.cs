@@ -11,6 +11,15 @@ namespace CYVADOR.ViewModels.Onboarding
     {
         private int carouselPosition;
 
+        private readonly List<OnboardingInfoViewModel> infoViewModels = new List<OnboardingInfoViewModel>
+        {
+            IoCContainer.Resolve<OnboardingInfoViewModel>(),
+            IoCContainer.Resolve<OnboardingInfo2ViewModel>(),
+            IoCContainer.Resolve<OnboardingInfo3ViewModel>(),
+            IoCContainer.Resolve<OnboardingInfo4ViewModel>(),
+            IoCContainer.Resolve<OnboardingInfo5ViewModel>()
+        };
+
         public int CarouselPosition
         {
             get => carouselPosition;
@@ -23,16 +32,7 @@ namespace CYVADOR.ViewModels.Onboarding
 
         public string HelpButton => Strings["ONBOARDING_HELP_BUTTON"];
 
-        public List<OnboardingInfoViewModel> InfoViewModels { get; } = new List<OnboardingInfoViewModel>
-        {
-            IoCContainer.Resolve<OnboardingInfoViewModel>(),
-            IoCContainer.Resolve<OnboardingInfo2ViewModel>(),
-            IoCContainer.Resolve<OnboardingInfo3ViewModel>(),
-            IoCContainer.Resolve<OnboardingInfo4ViewModel>(),
-            IoCContainer.Resolve<OnboardingInfo5ViewModel>()
-        };
-
-        public List<OnboardingInfoViewModel> GetInfoViewModels() => InfoViewModels;
+        public List<OnboardingInfoViewModel> GetInfoViewModels() => infoViewModels;
 
         /// <summary>
         /// One item back; on the first item, leaves the onboarding.
@@ -50,7 +50,7 @@ namespace CYVADOR.ViewModels.Onboarding
         /// </summary>
         public ICommand NextCommand => new Command(async () =>
         {
-            if (CarouselPosition == InfoViewModels.Count - 1)
+            if (CarouselPosition == infoViewModels.Count - 1)
                 await Navigation.PushPage(new TermsPage { BindingContext = new TermsPageViewModel() });
             else
                 CarouselPosition++;
