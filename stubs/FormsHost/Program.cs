@@ -1,6 +1,6 @@
 // Stand-in for the phone: runs the app and prints what its current page shows. Each line read
 // taps the button or tappable element with that text or AutomationId; "back" is the back
-// button; an empty line or the end of the input quits.
+// button; any other line runs the app's queued work; an empty line or the end of the input quits.
 using System;
 using FormsHost;
 
@@ -15,5 +15,8 @@ while (true)
     if (line.Trim() == "back")
         host.Back();
     else if (!host.Tap(line.Trim()))
+    {
         Console.WriteLine($"(nothing shown is called \"{line.Trim()}\")");
+        host.Pump();
+    }
 }

@@ -96,7 +96,6 @@ namespace CYVADOR.Tests
             var screen = host.Screen();
             Assert.Contains(header.Translate(), screen);
             Assert.DoesNotContain("FETCHING_PASSPORT_HEADER".Translate(), screen);
-            Assert.DoesNotContain("FETCHING_PASSPORT_FAILED".Translate(), screen);
         }
 
         [Fact]
@@ -162,12 +161,11 @@ namespace CYVADOR.Tests
             var screen = host.Screen();
             Assert.IsType<PassportPage>(host.CurrentPage);
             Assert.DoesNotContain("FETCHING_PASSPORT_HEADER".Translate(), screen);
-            Assert.Contains("FETCHING_PASSPORT_FAILED".Translate(), screen);
             Assert.Contains("AWAITING_PASSPORT_HEADER".Translate(), screen);
 
-            var personal = new PersonalPageViewModel();
-            Assert.True(personal.ShowNoPersonalPage);
-            Assert.False(personal.ShowPersonalPageLocked || personal.ShowPersonalPage);
+            host.Tap("LeftButton");
+            host.Tap("TABBAR_ITEM_TITLE_INFO".Translate());
+            Assert.Contains("MY_PAGE_COMING_TITLE".Translate(), host.Screen());
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using CYVADOR.Controls;
+using CYVADOR.Models;
 using CYVADOR.ViewModels.Certificates;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

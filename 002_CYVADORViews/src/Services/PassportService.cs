@@ -33,8 +33,6 @@ namespace CYVADOR.Services
 
         public bool IsFetching => fetch != null && !fetch.IsCompleted;
 
-        public bool FetchFailed { get; private set; }
-
         public PassportData Passports { get; private set; }
 
         public bool IsInternational { get; set; }
@@ -66,7 +64,6 @@ namespace CYVADOR.Services
                         ProgressChanged?.Invoke(Math.Min(1.0, answer.Length / (double)length));
                 }
                 Passports = JsonSerializer.Deserialize<PassportData>(answer.ToArray(), jsonOptions) ?? new PassportData();
-                FetchFailed = false;
                 ProgressChanged?.Invoke(1.0);
             }
             catch (Exception)
@@ -74,7 +71,6 @@ namespace CYVADOR.Services
                 // Whatever went wrong (no server, a failed answer, a timeout, an unreadable body),
                 // the fetch ends and no passport is held.
                 Passports = null;
-                FetchFailed = true;
             }
         }
     }

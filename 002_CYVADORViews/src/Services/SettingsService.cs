@@ -17,8 +17,6 @@ namespace CYVADOR.Services
 
         public string CookieGuideUrl { get; set; } = "https://cyvador.example/cookie-guide";
 
-        public bool IsTermsAccepted { get; set; }
-
         public string PassportServerUrl { get; set; } = "http://127.0.0.1:8000/passport.json";
 
         public int ScannerSuccessShownDurationMs { get; set; } = 10000;

@@ -17,11 +17,6 @@ namespace CYVADOR.Services.Interfaces
         bool IsFetching { get; }
 
         /// <summary>
-        /// Whether the last fetch failed (server unreachable or a failed answer).
-        /// </summary>
-        bool FetchFailed { get; }
-
-        /// <summary>
         /// The passports of the last fetch that succeeded; null before one has.
         /// </summary>
         PassportData Passports { get; }

@@ -12,8 +12,6 @@ namespace CYVADOR.Services.Interfaces
 
         string CookieGuideUrl { get; set; }
 
-        bool IsTermsAccepted { get; set; }
-
         /// <summary>
         /// The address the passport service fetches the holder's passports from.
         /// </summary>

@@ -38,8 +38,6 @@ namespace CYVADOR.ViewModels.Certificates
 
         public bool ShowFetchingEu => passports.IsFetching && IsInternationalPage;
 
-        public bool ShowFetchFailed => !passports.IsFetching && passports.FetchFailed;
-
         public bool ShowAwaitingPassport => !passports.IsFetching && passports.CurrentPassport == null;
 
         public bool ShowExpiredPassport => !passports.IsFetching && passports.CurrentPassport?.IsExpired == true;
@@ -60,7 +58,7 @@ namespace CYVADOR.ViewModels.Certificates
         private void Refresh()
         {
             foreach (string property in new[] { nameof(IsInternationalPage), nameof(ShowFetchingDk), nameof(ShowFetchingEu),
-                nameof(ShowFetchFailed), nameof(ShowAwaitingPassport), nameof(ShowExpiredPassport) })
+                nameof(ShowAwaitingPassport), nameof(ShowExpiredPassport) })
                 OnPropertyChanged(property);
             Passport passport = passports.CurrentPassport;
             if (!passports.IsFetching && passport != null && !passport.IsExpired)

@@ -1,6 +1,7 @@
 using System.Windows.Input;
 using CYVADOR.ViewModels.Certificates;
 using CYVADOR.Views.Certificates;
+using CYVADOR.Views.InfoPages;
 using CYVADOR.Views.Menu;
 using Xamarin.Forms;
 
@@ -16,5 +17,8 @@ namespace CYVADOR.ViewModels.Menu
 
         public ICommand OpenPassportContentCommand => new Command(async () =>
             await Navigation.PushPage(new PassportContent(new PassportContentViewModel())));
+
+        public ICommand OpenPersonalPageCommand => new Command(async () =>
+            await Navigation.PushPage(new PersonalPage()));
     }
 }

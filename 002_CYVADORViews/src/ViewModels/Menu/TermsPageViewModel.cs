@@ -30,10 +30,6 @@ namespace CYVADOR.ViewModels.Menu
 
         public ICommand OpenCookieGuideLinkCommand => new Command(() => OpenUrl(Settings.CookieGuideUrl));
 
-        public ICommand ConsentButtonCommand => new Command(() =>
-        {
-            Settings.IsTermsAccepted = true;
-            Navigation.SetRootPage(new PassportPage());
-        });
+        public ICommand ConsentButtonCommand => new Command(() => Navigation.SetRootPage(new PassportPage()));
     }
 }
