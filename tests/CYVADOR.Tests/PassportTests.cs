@@ -64,6 +64,18 @@ namespace CYVADOR.Tests
             for (int i = 0; i < 5; i++)
                 host.Tap("Next");
             Assert.True(host.Tap("TERMS_CONSENT_BUTTON".Translate()));
+            PumpUntilFetched();
+        }
+
+        /// <summary>
+        /// Runs the host's work until the fetch under way has ended, however slow the answer, or
+        /// the failed connection, comes.
+        /// </summary>
+        private void PumpUntilFetched()
+        {
+            do
+                host.Pump();
+            while (IoCContainer.Resolve<IPassportService>().IsFetching);
         }
 
         private static IEnumerable<Element> All(Element element) =>
@@ -75,7 +87,7 @@ namespace CYVADOR.Tests
             var shares = new List<double>();
             IoCContainer.Resolve<ISettingsService>().PassportServerUrl = (server = new PassportServer(JsonSerializer.Serialize(new { dk = Passport(-1), eu = Passport(-1) }))).Url;
             FetchingPassportViewModel.CreateFetchingPassportViewModel().UpdateProgress += shares.Add;
-            host.Pump();
+            PumpUntilFetched();
             Assert.True(shares.Count > 1, "the answer is read in several chunks");
             Assert.True(shares[0] > 0 && shares[0] < 1);
             Assert.Equal(shares.OrderBy(share => share), shares);
@@ -157,7 +169,7 @@ namespace CYVADOR.Tests
             Assert.Contains("FETCHING_PASSPORT_HEADER".Translate(), host.Screen());
             Assert.Contains("progress 0.00", host.Screen());
 
-            host.Pump();
+            PumpUntilFetched();
             var screen = host.Screen();
             Assert.IsType<PassportPage>(host.CurrentPage);
             Assert.DoesNotContain("FETCHING_PASSPORT_HEADER".Translate(), screen);
