@@ -66,6 +66,8 @@ namespace CYVADOR.Tests
             foreach (string key in new[] { "TERMS_PAGE_TITLE", "ACCEPT_DATA_DROPDOWN1_TEXT_CHECKBOX", "ACCEPT_DATA_DROPDOWN4_TITLE_TEXT", "ACCEPT_DATA_DROPDOWN7_TITLE_TEXT", "ACCEPT_DATA_DROPDOWN10_TEXT" })
                 Assert.Contains(key.Translate(), screen);
             Assert.Contains($"[{"TERMS_CONSENT_BUTTON".Translate()}]", screen);
+            // With the screen reader off a section's title shows once, in its header.
+            Assert.Single(screen, line => line == "ACCEPT_DATA_DROPDOWN9_TITLE_TEXT".Translate());
 
             // A dropdown shows its body when its header is tapped.
             host.Tap("ACCEPT_DATA_DROPDOWN7_TITLE_TEXT".Translate());

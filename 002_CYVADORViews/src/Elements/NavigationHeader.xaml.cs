@@ -43,7 +43,7 @@ namespace CYVADOR.Views.Elements
                 defaultBindingMode: BindingMode.TwoWay);
 
         public static readonly BindableProperty LeftButtonAccessibilityTextProperty =
-            BindableProperty.Create(nameof(LeftButtonAccessibilityTextProperty),
+            BindableProperty.Create(nameof(LeftButtonAccessibilityText),
                 typeof(string),
                 typeof(ImageButton),
                 default(string),
@@ -64,7 +64,7 @@ namespace CYVADOR.Views.Elements
                 defaultBindingMode: BindingMode.TwoWay);
 
         public static readonly BindableProperty CenterLabelAccessibilityTextProperty =
-            BindableProperty.Create(nameof(CenterLabelAccessibilityTextProperty),
+            BindableProperty.Create(nameof(CenterLabelAccessibilityText),
                 typeof(string),
                 typeof(Label),
                 default(string),
@@ -74,14 +74,14 @@ namespace CYVADOR.Views.Elements
         /// This one is typed as string, unlike the two button sources, which take an ImageSource.
         /// </summary>
         public static readonly BindableProperty CenterImageSourceProperty =
-            BindableProperty.Create(nameof(CenterImageSourceProperty),
+            BindableProperty.Create(nameof(CenterImageSource),
                 typeof(string),
                 typeof(Image),
                 default(string),
                 defaultBindingMode: BindingMode.TwoWay);
 
         public static readonly BindableProperty CenterImageHeightRequestProperty =
-            BindableProperty.Create(nameof(CenterImageHeightRequestProperty),
+            BindableProperty.Create(nameof(CenterImageHeightRequest),
                 typeof(int),
                 typeof(Image),
                 default(int),
@@ -120,7 +120,7 @@ namespace CYVADOR.Views.Elements
                 defaultBindingMode: BindingMode.TwoWay);
 
         public static readonly BindableProperty RightButtonAccessibilityTextProperty =
-            BindableProperty.Create(nameof(RightButtonAccessibilityTextProperty),
+            BindableProperty.Create(nameof(RightButtonAccessibilityText),
                 typeof(string),
                 typeof(ImageButton),
                 default(string),

@@ -88,8 +88,8 @@ namespace CYVADOR.Views.Menu
 
             Grid header = new Grid();
             // The header is shown only when the screen reader is off, while the body repeats the
-            // title and image so screen-reader users still hear the title inside the named body
-            // group.
+            // title and image, shown only with the screen reader on, so screen-reader users still
+            // hear the title inside the named body group.
             header.SetBinding(VisualElement.IsVisibleProperty, new Binding(nameof(TermsPageViewModel.IsVoiceOverEnabled), converter: new InvertedBoolConverter()));
             header.Children.Add(CreateTitleLabel(titleKey), 0, 0);
             header.Children.Add(CreateDropdownImage(), 1, 0);
@@ -101,6 +101,8 @@ namespace CYVADOR.Views.Menu
             body.SetBinding(AutomationProperties.NameProperty, StringBinding(titleKey));
             body.Children.Add(CreateTitleLabel(titleKey));
             body.Children.Add(CreateDropdownImage());
+            foreach (View repeated in body.Children)
+                repeated.SetBinding(VisualElement.IsVisibleProperty, nameof(TermsPageViewModel.IsVoiceOverEnabled));
             section.Children.Add(body);
 
             return section;
