@@ -955,7 +955,7 @@ namespace Device.Common {
 		public static unsafe global::Device.Common.KeyCode FindByUnicodeChar (int unicodeChar)
 		{
 			// Searches by character value alone, with no shift argument. Which form it returns for
-			// a letter is decided by the Java method; the shown code does not fix it.
+			// a letter is decided by the Java method; this binding does not fix it.
 			const string __id = "findByUnicodeChar.(I)Ldevice/common/KeyCode;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];

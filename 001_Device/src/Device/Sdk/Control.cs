@@ -76,10 +76,10 @@ namespace Device.Sdk
 			try {
 				// Start and finish are split so the handle can be attached between them; Java code
 				// run during construction can then find this managed peer.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// Takes ownership of the local reference returned by creation, turning it into the
 				// wrapper's own handle so the local ref is not leaked.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -541,7 +541,7 @@ namespace Device.Sdk
 			Control __this = global::Java.Lang.Object.GetObject<Control> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Converts the borrowed Java string without taking its reference; a Java null is
 			// passed on to the managed override as null.
-			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer)!;
+			string? data = JNIEnv.GetString (native_data, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.SetCustomerMfgStringData (data);
 			return __ret;
 		}

@@ -61,10 +61,10 @@ namespace Device.Sdk
 
 				// GetType() is passed so that a managed subclass gets an instance of its own Java
 				// type, not just this one.
-				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The handle is set before the Java constructor runs, so callbacks made during
 				// construction reach this object.
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

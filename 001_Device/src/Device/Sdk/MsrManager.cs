@@ -212,12 +212,12 @@ namespace Device.Sdk
                 return;
 
             try {
-                JniObjectReference o;
+                JniObjectReference __r;
                 // Creating the instance takes three steps in a fixed order: create the Java
                 // object, attach its handle to this wrapper, then run the Java constructor.
                 // GetType() lets a managed subclass create its matching Java type.
-                o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-                SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
             } finally {
             }

@@ -59,10 +59,10 @@ public class SamManager : global::Java.Lang.Object {
 			return;
 			
 		try {
-			var __id = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 			// The new local reference is handed over to this object (TransferLocalRef). The handle
 			// is set before FinishCreateInstance runs the Java "()V" constructor.
-			SetHandle (__id.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 		} finally {
 		}

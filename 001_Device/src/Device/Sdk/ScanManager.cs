@@ -1909,9 +1909,7 @@ namespace Device.Sdk {
 		public virtual unsafe int ADecodeImageCapture (byte[]? lowCaptureData)
 		{
 			// NewArray copies the caller's bytes into a new Java array of the same length, so Java
-			// works on a copy and never touches the managed buffer directly. For a 300000-byte
-			// buffer, each call copies 300000 bytes in and 300000 bytes back out. Reusing one
-			// buffer avoids allocating that much per call.
+			// works on a copy and never touches the managed buffer directly.
 			var native_lowCaptureData = global::Android.Runtime.JNIEnv.NewArray (lowCaptureData);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];

@@ -14,8 +14,8 @@ namespace Java.Interop
 		}
 		private static global::System.Type Lookup (string[] mappings, string javaType)
 		{
-			var type = Java.Interop.TypeManager.LookupTypeMapping (mappings, javaType);
-			return type == null ? null : global::System.Type.GetType (type);
+			var managedType = Java.Interop.TypeManager.LookupTypeMapping (mappings, javaType);
+			return managedType == null ? null : global::System.Type.GetType (managedType);
 		}
 	}
 }
