@@ -98,7 +98,7 @@ namespace FormsHost
 
         public IResourceDictionary GetSystemResources() => new ResourceDictionary();
 
-        public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(new Size(0, 0));
+        public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest(Size.Zero);
 
         public string GetHash(string input) => throw new NotSupportedException();
 

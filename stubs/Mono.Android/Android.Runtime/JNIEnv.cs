@@ -29,7 +29,7 @@ namespace Android.Runtime
 			object value;
 			string className;
 			if (array is byte[] bytes) {
-				value = (byte[]) bytes.Clone ();
+				value = bytes.Clone ();
 				className = "[B";
 			} else {
 				var items = new JavaObject?[array.Length];
@@ -45,7 +45,7 @@ namespace Android.Runtime
 		{
 			var javaArray = SimulatedHandheld.Deref (src)!;
 			if (javaArray.Value is byte[] bytes) {
-				Array.Copy (bytes, (Array) dest, Math.Min (bytes.Length, dest.Length));
+				Array.Copy (bytes, dest, Math.Min (bytes.Length, dest.Length));
 				return;
 			}
 			var items = (JavaObject?[]) javaArray.Value!;
@@ -57,7 +57,7 @@ namespace Android.Runtime
 		{
 			var javaArray = SimulatedHandheld.Deref (dest)!;
 			if (javaArray.Value is byte[] bytes) {
-				Array.Copy ((Array) src, bytes, Math.Min (bytes.Length, src.Length));
+				Array.Copy (src, bytes, Math.Min (bytes.Length, src.Length));
 				return;
 			}
 			var items = (JavaObject?[]) javaArray.Value!;

@@ -100,7 +100,7 @@ namespace Java.Interop
 			JavaObject value;
 			lock (gate)
 				value = StaticField (className, name, encodedMember.Substring (name.Length + 1));
-			Write ($"{Short (className)}.{name} -> {Show (value)}");
+			Write ($"{ShortName (className)}.{name} -> {Show (value)}");
 			return NewRef (value);
 		}
 
@@ -123,7 +123,7 @@ namespace Java.Interop
 			object? result;
 			lock (gate)
 				result = Answer (className, target, name, args, returnType);
-			var who = target == null ? Short (className) : Show (target);
+			var who = target == null ? ShortName (className) : Show (target);
 			if (name == "<init>")
 				Write ($"new {who}({shownArgs})");
 			else
@@ -143,7 +143,7 @@ namespace Java.Interop
 				return new JavaObject (returnType, Constants (className).ToArray<JavaObject?> ());
 			if (target == null && name == "valueOf" && args.Length == 1)
 				return Constants (className).FirstOrDefault (c => c.Name == (string?) ((JavaObject?) args [0])?.Value)
-					?? throw new ArgumentException ($"No enum constant {Short (className)}.{((JavaObject?) args [0])?.Value}");
+					?? throw new ArgumentException ($"No enum constant {ShortName (className)}.{((JavaObject?) args [0])?.Value}");
 
 			var getter = GetterOf (name);
 			if (target != null && getter != null && args.Length > 0)
@@ -279,7 +279,7 @@ namespace Java.Interop
 			};
 		}
 
-		static string Short (string className)
+		static string ShortName (string className)
 		{
 			return className.Substring (className.LastIndexOf ('/') + 1);
 		}
@@ -291,9 +291,9 @@ namespace Java.Interop
 			case char c: return c == '\0' ? "'\\0'" : "'" + c + "'";
 			case JavaObject { Value: string s }: return "\"" + s + "\"";
 			case JavaObject { Value: byte[] bytes }: return $"byte[{bytes.Length}] {Convert.ToHexString (bytes, 0, Math.Min (bytes.Length, 16))}{(bytes.Length > 16 ? "…" : "")}";
-			case JavaObject { Value: JavaObject?[] items } o: return $"{Short (o.ClassName.TrimEnd (';'))}[{items.Length}]";
-			case JavaObject { Name: string n } o: return Short (o.ClassName) + "." + n;
-			case JavaObject o: return Short (o.ClassName) + "#" + o.Id;
+			case JavaObject { Value: JavaObject?[] items } o: return $"{ShortName (o.ClassName.TrimEnd (';'))}[{items.Length}]";
+			case JavaObject { Name: string n } o: return ShortName (o.ClassName) + "." + n;
+			case JavaObject o: return ShortName (o.ClassName) + "#" + o.Id;
 			default: return Text (value);
 			}
 		}

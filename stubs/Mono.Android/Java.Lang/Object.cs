@@ -72,8 +72,8 @@ namespace Java.Lang
 		{
 			if (target == null)
 				return null;
-			var get = typeof (Object).GetMethod (nameof (GetObject), new [] { typeof (IntPtr), typeof (JniHandleOwnership) })!.MakeGenericMethod (type);
-			return (Object?) get.Invoke (null, new object [] { SimulatedHandheld.NewRef (target), JniHandleOwnership.TransferLocalRef });
+			var getObject = typeof (Object).GetMethod (nameof (GetObject), new [] { typeof (IntPtr), typeof (JniHandleOwnership) })!.MakeGenericMethod (type);
+			return (Object?) getObject.Invoke (null, new object [] { SimulatedHandheld.NewRef (target), JniHandleOwnership.TransferLocalRef });
 		}
 
 		public void Dispose ()
