@@ -51,7 +51,7 @@ namespace CYVADOR.Tests
         }
 
         [Fact]
-        public void BackOnTheFirstItemLeavesThePageAndStaysOnTheFirstItem()
+        public void BackOnTheFirstItemStaysOnThePageAndTheFirstItem()
         {
             host.Tap("Back");
             Assert.Equal(0, Onboarding.CarouselPosition);
@@ -61,7 +61,7 @@ namespace CYVADOR.Tests
         [Fact]
         public void NextOnTheLastItemOpensTheTermsWithAllTheirSectionsAndBackReturns()
         {
-            TermsPage terms = OpenTerms();
+            OpenTerms();
             var screen = host.Screen();
             foreach (string key in new[] { "TERMS_PAGE_TITLE", "ACCEPT_DATA_DROPDOWN1_TEXT_CHECKBOX", "ACCEPT_DATA_DROPDOWN4_TITLE_TEXT", "ACCEPT_DATA_DROPDOWN7_TITLE_TEXT", "ACCEPT_DATA_DROPDOWN10_TEXT" })
                 Assert.Contains(key.Translate(), screen);

@@ -4,12 +4,12 @@ using Xunit;
 
 namespace Device.Tests;
 
-// Each job runs through the library's own classes on the simulated handheld, which answers
+// Each test runs through the library's own classes on the simulated handheld, which answers
 // from what was set and from device-profile.txt beside the tests.
 public class DeviceTests
 {
 	[Fact]
-	public void D1_ScannerSettingsSymbologyTriggerAndCallback ()
+	public void ScannerSettingsSymbologyTriggerAndCallback ()
 	{
 		var scanner = new ScanManager ();
 		scanner.ADecodeAPIInit ();
@@ -32,7 +32,7 @@ public class DeviceTests
 	}
 
 	[Fact]
-	public void D2_InformationFromProfile ()
+	public void InformationFromProfile ()
 	{
 		var info = new Information ();
 
@@ -43,7 +43,7 @@ public class DeviceTests
 	}
 
 	[Fact]
-	public void D3_ControlPropertiesAndCustomerData ()
+	public void ControlPropertiesAndCustomerData ()
 	{
 		var control = new Control ();
 		control.OnlyHardKeyboardEnabled = true;
@@ -58,7 +58,7 @@ public class DeviceTests
 	}
 
 	[Fact]
-	public void D4_KeyMapFileHijackDataAndKeyCodes ()
+	public void KeyMapFileHijackDataAndKeyCodes ()
 	{
 		var keys = new KeyManager ();
 		var data = new [] { new HiJackData (), new HiJackData () };
@@ -73,7 +73,7 @@ public class DeviceTests
 	}
 
 	[Fact]
-	public void D5_MsrOpenReadAndClose ()
+	public void MsrOpenReadAndClose ()
 	{
 		var msr = new MsrManager ();
 
@@ -85,7 +85,7 @@ public class DeviceTests
 	}
 
 	[Fact]
-	public void D6_SamPowerAtrAndApdu ()
+	public void SamPowerAtrAndApdu ()
 	{
 		var sam = new SamManager ();
 		var request = new byte [] { 0x00, 0x84, 0x00, 0x00, 0x08 };
