@@ -23,14 +23,14 @@ namespace CYVADOR.Views.Certificates
         }
 
         //Sets the progress on the progress bar
-        public void UpdateProgressBar(double finishPercented)
+        public void UpdateProgressBar(double share)
         {
             // Progress reports may arrive off the UI thread; ProgressBar must only be touched on
             // the main thread.
             Device.BeginInvokeOnMainThread(() =>
             {
                 // ProgressTo expects 0 to 1, so a report of 0.5 animates to half over 100 ms.
-                ProgressBar.ProgressTo(finishPercented, 100, Easing.Linear);
+                ProgressBar.ProgressTo(share, 100, Easing.Linear);
             });
         }
     }

@@ -16,14 +16,14 @@ namespace CYVADOR.Views.Certificates
             viewModel.UpdateProgress += UpdateProgressBar;
         }
 
-        public void UpdateProgressBar(double finishPercented)
+        public void UpdateProgressBar(double share)
         {
             // Progress events can arrive off the UI thread, and ProgressTo animates a view, so the
             // call is marshalled to the main thread.
             Device.BeginInvokeOnMainThread(() =>
             {
                 // The 0 to 1 value is animated linearly over 100 ms.
-                ProgressBar.ProgressTo(finishPercented, 100U, Easing.Linear);
+                ProgressBar.ProgressTo(share, 100, Easing.Linear);
             });
         }
     }

@@ -9,8 +9,7 @@ namespace CYVADOR.Views.Elements
         public CustomDialog()
         {
             InitializeComponent();
-            // Touches outside the dialog are ignored by default, so a dialog shown without a view
-            // model can be closed only through its buttons.
+            // Touches outside the dialog are ignored, so the dialog closes only through its buttons.
             IsCanceledOnTouchOutside = false;
         }
 

@@ -12,8 +12,7 @@ namespace CYVADOR.Views.InfoPages
         public PersonalPage()
         {
             InitializeComponent();
-            // The field is still null here, so the view model always comes from the container.
-            viewModel = viewModel ?? IoCContainer.Resolve<PersonalPageViewModel>();
+            viewModel = IoCContainer.Resolve<PersonalPageViewModel>();
             // Compiled XAML bindings expect a PersonalPageViewModel as the context.
             BindingContext = viewModel;
         }

@@ -125,7 +125,7 @@ namespace CYVADOR.Views.Menu
         private static Image CreateDropdownImage()
         {
             Image dropdownImage = new Image();
-            dropdownImage.SetBinding(Image.SourceProperty, StringBinding("ACCEPT_DATA_DROPDOWN_IMAGE"));
+            dropdownImage.SetBinding(Image.SourceProperty, StringBinding(DropdownImageKey));
             return dropdownImage;
         }
 

@@ -17,8 +17,6 @@ namespace CYVADOR.Views.ScannerPages
         {
             InitializeComponent();
             var vm = new ImagerResultViewModel();
-            // InitializeAsync is not awaited, so the binding context may be set before the model's
-            // data is loaded.
             vm.InitializeAsync(model);
             BindingContext = vm;
             // ProgressTo runs independently of the view model's timer, so the bar and the seconds

@@ -17,7 +17,7 @@ namespace CYVADOR.Services.Interfaces
         bool IsFetching { get; }
 
         /// <summary>
-        /// The passports of the last fetch that succeeded; null before one has.
+        /// The passports of the last fetch; null before one has succeeded and after one fails.
         /// </summary>
         PassportData Passports { get; }
 
@@ -27,7 +27,7 @@ namespace CYVADOR.Services.Interfaces
         bool IsInternational { get; set; }
 
         /// <summary>
-        /// The passport the pages show (EU or Danish); null when the server holds none.
+        /// The passport the pages show (EU or Danish); null when the server holds none or no fetch has succeeded.
         /// </summary>
         Passport CurrentPassport { get; }
 

@@ -28,7 +28,7 @@ namespace CYVADOR.ViewModels.QrScannerViewModels
         private int secondsRemaining;
 
         // Bumped by every attach and detach; a timer tick of an older count stops itself.
-        private int countdown;
+        private int timerRun;
 
         public bool IsResultValid { get => isResultValid; set => SetProperty(ref isResultValid, value); }
 
@@ -76,16 +76,16 @@ namespace CYVADOR.ViewModels.QrScannerViewModels
         /// </summary>
         public void OnAttachTimer()
         {
-            int run = ++countdown;
+            int run = ++timerRun;
             ShowSecondsRemaining((int)Math.Ceiling(Settings.ScannerSuccessShownDurationMs / 1000.0));
             Device.StartTimer(TimeSpan.FromSeconds(1), () =>
             {
-                if (run != countdown)
+                if (run != timerRun)
                     return false;
                 ShowSecondsRemaining(secondsRemaining - 1);
                 if (secondsRemaining > 0)
                     return true;
-                countdown++;
+                timerRun++;
                 Navigation.PopPage();
                 return false;
             });
@@ -94,7 +94,7 @@ namespace CYVADOR.ViewModels.QrScannerViewModels
         /// <summary>
         /// Stops the count; the timer's next tick ends it.
         /// </summary>
-        public void OnDetachTimer() => countdown++;
+        public void OnDetachTimer() => timerRun++;
 
         private void ShowSecondsRemaining(int seconds)
         {
