@@ -133,6 +133,6 @@ namespace CYVADOR.Views.Menu
         /// Indexer path into the binding context's Strings, so each key is looked up on the view
         /// model and the text follows whatever that indexer returns.
         /// </summary>
-        private static Binding StringBinding(string key) => new Binding($"Strings[{key}]");
+        private static Binding StringBinding(string key) => new Binding(StringPath(key));
     }
 }
